@@ -1,0 +1,7 @@
+namespace SC_Interface
+{
+    //学生BLL接口
+    public interface IStudentB
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace SC_Interface
+{
+    //学生DAL接口
+    public interface IStudentD
+    {
+    }
+}
